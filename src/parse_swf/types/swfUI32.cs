@@ -1,0 +1,87 @@
+using System;
+
+namespace parse_swf.types
+{
+	/// <summary>
+	/// Tag record header: a 16-bit value holding a 10-bit tag id and a 6-bit length, plus a 32-bit
+	/// length when the 6 bits are all ones.
+	/// </summary>
+	public class swfRecordHeader
+	{
+		public int id = 0;
+		public int tag_body_length = 0;
+		public byte[] source_bytes; 
+		public int Length{get{return bytes_length;}}
+		private int bytes_length = 2;
+
+		public swfRecordHeader(byte[] in_bytes, int in_pos)
+		{
+			swfUI16 aa    = new swfUI16(in_bytes, in_pos);
+			
+			int dec_value = 0;
+			// Bits are read from the byte-reversed value, so the id is the upper 10 bits, e.g.
+			// 0x0583 gives id 22 and length 3.
+			swfUB id_ub   = new swfUB(aa.reversed_bytes, 10, dec_value);
+			dec_value    += id_ub.Length;
+
+			swfUB size_ub = new swfUB(aa.reversed_bytes, 6 , dec_value);
+			dec_value    += size_ub.Length;
+
+			this.id       = id_ub.value_decimal;
+			
+			// A length field of 63 marks the long form; the real body length then follows in the
+			// next four bytes.
+			if(size_ub.value_decimal < 63)
+			{
+				source_bytes = new byte[2];
+				Array.Copy(in_bytes, in_pos, source_bytes, 0, source_bytes.Length);
+				
+				this.tag_body_length = size_ub.value_decimal;
+			}
+			else 
+			{
+				source_bytes = new byte[6];
+				Array.Copy(in_bytes, in_pos, source_bytes, 0, source_bytes.Length);
+				
+				swfUI32 bbb = new swfUI32(in_bytes, in_pos + 2);
+				this.tag_body_length = bbb.reversed_value;
+			}
+
+			bytes_length = source_bytes.Length;
+		}
+
+		public swfRecordHeader(int in_id, int in_len)
+		{
+			swfUB id   = new swfUB(in_id, 10);
+			swfUB size;
+			swfUI32 si = null;
+
+			// Lengths of 62 and up use the six-byte long form.
+			if(in_len < 62)
+			{
+				size       = new swfUB(in_len, 6);
+				source_bytes = new byte[2];
+			}
+			else 
+			{
+				size       = new swfUB(63, 6);
+				si = new swfUI32(in_len);
+				source_bytes = new byte[6];
+			}
+
+			swfUB aa   = new swfUB(id.value_binary + size.value_binary);
+			swfUI16 bb = new swfUI16(aa.value_decimal);
+
+			Array.Copy(bb.source_bytes, source_bytes, bb.source_bytes.Length);
+
+			if(source_bytes.Length == 6)
+			{
+				Array.Copy(si.source_bytes, 0, source_bytes, 2, si.Length);
+			}
+
+			this.id	           = in_id;
+			this.tag_body_length = in_len;
+			this.bytes_length    = source_bytes.Length;
+		}
+	}
+}
