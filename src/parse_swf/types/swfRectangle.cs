@@ -44,16 +44,16 @@ namespace parse_swf.types
             Array.Copy(in_byte_code, in_pos, source_bytes, 0, bytes_length);
 
 
-            SwfBitField min_x = new SwfBitField(source_bytes, ub.value_decimal, qm_pos);
+            swfUB min_x = new swfUB(source_bytes, ub.value_decimal, qm_pos);
             qm_pos += ub.value_decimal;
 
-            SwfBitField max_x = new SwfBitField(source_bytes, ub.value_decimal, qm_pos);
+            swfUB max_x = new swfUB(source_bytes, ub.value_decimal, qm_pos);
             qm_pos += ub.value_decimal;
 
-            SwfBitField min_y = new SwfBitField(source_bytes, ub.value_decimal, qm_pos);
+            swfUB min_y = new swfUB(source_bytes, ub.value_decimal, qm_pos);
             qm_pos += ub.value_decimal;
 
-            SwfBitField max_y = new SwfBitField(source_bytes, ub.value_decimal, qm_pos);
+            swfUB max_y = new swfUB(source_bytes, ub.value_decimal, qm_pos);
             qm_pos += ub.value_decimal;
 
 
