@@ -38,7 +38,7 @@ namespace parse_swf
         public void traceTags()
         {
             int iter_pos = _pos;
-            int b = iter_pos;
+            int tag_start = iter_pos;
             int end = _pos + _len;
             defaultTagsList dtl=new defaultTagsList();
 
@@ -49,7 +49,7 @@ namespace parse_swf
             // another tag.
             while (cycle && end - iter_pos >= 2)
             {
-                b = iter_pos;
+                tag_start = iter_pos;
                 swfRecordHeader rh = new swfRecordHeader(parent_swf.byte_code, iter_pos);
                 // Sums are done in long so that a huge or negative declared length cannot wrap. A
                 // tag that runs past the end stops the scan without being added.
@@ -62,19 +62,17 @@ namespace parse_swf
 
                 for(i=0;i<dtl.Count;i++)
                 {
-                    swfTag ndtl=(swfTag)dtl[i];
-                    if (rh.id == ndtl.code)
+                    swfTag template_tag=(swfTag)dtl[i];
+                    if (rh.id == template_tag.code)
                     {
-                        string s1 = ndtl.name;
-                        string s2 = ndtl.comment;
                         // Cloning gives every tag its own object, because the template list is
                         // reused for every record.
-                        st = ndtl.clone();
+                        st = template_tag.clone();
                         st.header = rh;
                         // The length counts header plus body. For example, a 2-byte header with a
                         // 10-byte body gives 12.
-                        st.length = iter_pos - b;
-                        st.position = b;
+                        st.length = iter_pos - tag_start;
+                        st.position = tag_start;
                         st.parse(parent_swf.byte_code);
                     }
                 }
@@ -83,8 +81,8 @@ namespace parse_swf
                 if(st==null)
                 {
                     st=new swfTag(rh);
-                    st.length = iter_pos - b;
-                    st.position = b;
+                    st.length = iter_pos - tag_start;
+                    st.position = tag_start;
                 }
                 itemsList.Add(st);
 
