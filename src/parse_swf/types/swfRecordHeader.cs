@@ -16,16 +16,16 @@ namespace parse_swf.types
 
 		public swfRecordHeader(byte[] in_bytes, int in_pos)
 		{
-			swfUI16 aa    = new swfUI16(in_bytes, in_pos);
+			swfUI16 id_and_length = new swfUI16(in_bytes, in_pos);
 			
-			int dec_value = 0;
+			int bit_pos = 0;
 			// Bits are read from the byte-reversed value, so the id is the upper 10 bits, e.g.
 			// 0x0583 gives id 22 and length 3.
-			swfUB id_ub   = new swfUB(aa.reversed_bytes, 10, dec_value);
-			dec_value    += id_ub.Length;
+			swfUB id_ub   = new swfUB(id_and_length.reversed_bytes, 10, bit_pos);
+			bit_pos    += id_ub.Length;
 
-			swfUB size_ub = new swfUB(aa.reversed_bytes, 6 , dec_value);
-			dec_value    += size_ub.Length;
+			swfUB size_ub = new swfUB(id_and_length.reversed_bytes, 6 , bit_pos);
+			bit_pos    += size_ub.Length;
 
 			this.id       = id_ub.value_decimal;
 			
@@ -43,8 +43,8 @@ namespace parse_swf.types
 				source_bytes = new byte[6];
 				Array.Copy(in_bytes, in_pos, source_bytes, 0, source_bytes.Length);
 				
-				swfUI32 bbb = new swfUI32(in_bytes, in_pos + 2);
-				this.tag_body_length = bbb.reversed_value;
+				swfUI32 long_length = new swfUI32(in_bytes, in_pos + 2);
+				this.tag_body_length = long_length.reversed_value;
 			}
 
 			bytes_length = source_bytes.Length;
@@ -54,7 +54,7 @@ namespace parse_swf.types
 		{
 			swfUB id   = new swfUB(in_id, 10);
 			swfUB size;
-			swfUI32 si = null;
+			swfUI32 long_length = null;
 
 			// Lengths of 62 and up use the six-byte long form.
 			if(in_len < 62)
@@ -65,18 +65,18 @@ namespace parse_swf.types
 			else 
 			{
 				size       = new swfUB(63, 6);
-				si = new swfUI32(in_len);
+				long_length = new swfUI32(in_len);
 				source_bytes = new byte[6];
 			}
 
-			swfUB aa   = new swfUB(id.value_binary + size.value_binary);
-			swfUI16 bb = new swfUI16(aa.value_decimal);
+			swfUB id_and_length_bits = new swfUB(id.value_binary + size.value_binary);
+			swfUI16 id_and_length = new swfUI16(id_and_length_bits.value_decimal);
 
-			Array.Copy(bb.source_bytes, source_bytes, bb.source_bytes.Length);
+			Array.Copy(id_and_length.source_bytes, source_bytes, id_and_length.source_bytes.Length);
 
 			if(source_bytes.Length == 6)
 			{
-				Array.Copy(si.source_bytes, 0, source_bytes, 2, si.Length);
+				Array.Copy(long_length.source_bytes, 0, source_bytes, 2, long_length.Length);
 			}
 
 			this.id	           = in_id;
