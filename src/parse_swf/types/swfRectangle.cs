@@ -32,29 +32,29 @@ namespace parse_swf.types
             source_bytes = new byte[bytes_length];
             source_bytes[0] = in_byte_code[in_pos];
 
-            int qm_pos = 0;
+            int bit_pos = 0;
 
-            swfUB ub = new swfUB(source_bytes, 5, qm_pos);
-            qm_pos += ub.Length;
+            swfUB field_width = new swfUB(source_bytes, 5, bit_pos);
+            bit_pos += field_width.Length;
 
             // Five header bits plus four fields, rounded up to whole bytes; for example, width 15
             // gives 65 bits, so 9 bytes.
-            bytes_length = Convert.ToInt32(Math.Ceiling((5 + ub.value_decimal * 4) / 8.0M));
+            bytes_length = Convert.ToInt32(Math.Ceiling((5 + field_width.value_decimal * 4) / 8.0M));
             source_bytes = new byte[bytes_length];
             Array.Copy(in_byte_code, in_pos, source_bytes, 0, bytes_length);
 
 
-            swfUB min_x = new swfUB(source_bytes, ub.value_decimal, qm_pos);
-            qm_pos += ub.value_decimal;
+            swfUB min_x = new swfUB(source_bytes, field_width.value_decimal, bit_pos);
+            bit_pos += field_width.value_decimal;
 
-            swfUB max_x = new swfUB(source_bytes, ub.value_decimal, qm_pos);
-            qm_pos += ub.value_decimal;
+            swfUB max_x = new swfUB(source_bytes, field_width.value_decimal, bit_pos);
+            bit_pos += field_width.value_decimal;
 
-            swfUB min_y = new swfUB(source_bytes, ub.value_decimal, qm_pos);
-            qm_pos += ub.value_decimal;
+            swfUB min_y = new swfUB(source_bytes, field_width.value_decimal, bit_pos);
+            bit_pos += field_width.value_decimal;
 
-            swfUB max_y = new swfUB(source_bytes, ub.value_decimal, qm_pos);
-            qm_pos += ub.value_decimal;
+            swfUB max_y = new swfUB(source_bytes, field_width.value_decimal, bit_pos);
+            bit_pos += field_width.value_decimal;
 
 
             this.x_min_twips = min_x.value_decimal;
