@@ -18,14 +18,11 @@ namespace parse_swf.types
 
         public swfString(byte[] in_byte_code, int in_pos)
         {
-            Byte b = 1;
-
             // If no zero byte follows in_pos, bytes_length stays 1 and one byte is read as the
             // text.
             for (int i = in_pos; i < in_byte_code.Length; i++)
             {
-                b = in_byte_code[i];
-                if (b == 0)
+                if (in_byte_code[i] == 0)
                 {
                     bytes_length = i - in_pos;
                     break;
@@ -69,11 +66,10 @@ namespace parse_swf.types
         }
 
         //convert byte array to string
-        public static string byteArrayToString(Byte[] in_bite_arr)
+        public static string byteArrayToString(Byte[] in_byte_arr)
         {
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-            string stringValue = encoding.GetString(in_bite_arr);
-            return stringValue;
+            return encoding.GetString(in_byte_arr);
         }
     }
 }
